@@ -16,9 +16,7 @@ public class DebugSkeleton : MonoBehaviour
 
 	public virtual void DrawToChildren (Transform trns, int i)
 	{
-		Transform newtrns;
-		foreach (Transform t in trns) {
-			newtrns = t;
+		foreach (Transform newtrns in trns) {
 			// Depth 0 uses colors[0], depth 3 with two colours uses colors[1].
 			Debug.DrawLine (trns.position, newtrns.position, colors [i % colors.Length]);
 			Gizmos.color = colors [i % colors.Length];
